@@ -17,4 +17,4 @@ namespace Brimeto.Sil.ContractAdapters {
             property.Trunnion
         ) { }
     } // class ExtrinsicTelescopeRelativeToInstrumentPropertyAdapter
-}
+} // namespace Brimeto.Sil.ContractAdapters

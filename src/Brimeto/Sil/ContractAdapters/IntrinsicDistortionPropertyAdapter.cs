@@ -21,4 +21,4 @@ namespace Brimeto.Sil.ContractAdapters {
             property.AsymmetricCol
         ) { }
     } // class IntrinsicDistortionPropertyAdapter
-}
+} // namespace Brimeto.Sil.ContractAdapters
